@@ -1,0 +1,4 @@
+/// <summary>
+/// Callback carrying a success flag and an accompanying string.
+/// </summary>
+public delegate void BlackLordRes(bool res, string str);

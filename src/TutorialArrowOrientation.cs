@@ -1,0 +1,7 @@
+public enum TutorialArrowOrientation
+{
+    /// <summary>
+    /// Left is 0 and the default orientation.
+    /// </summary>
+    Left, Right, Below, Above
+}

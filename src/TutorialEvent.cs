@@ -1,0 +1,4 @@
+/// <summary>
+/// Handler that receives the tutorial event raised.
+/// </summary>
+public delegate void OnTutorialEvent(TutorialEvent tutorialEvent);
