@@ -1,0 +1,6 @@
+/// <summary>
+/// Base of the local notifications that ILocalNotifications schedules.
+/// </summary>
+public abstract class LocalNotificationAbs
+{
+}

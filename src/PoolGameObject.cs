@@ -1,0 +1,6 @@
+/// <summary>
+/// A pooled game object, as PoolGameObjectListener receives it.
+/// </summary>
+public class PoolGameObject : UnityEngine.MonoBehaviour
+{
+}
